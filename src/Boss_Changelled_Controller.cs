@@ -1,0 +1,6 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+public class Boss_Changelled_Controller : MonoBehaviour {
+	void Awake(){
+	}
+}

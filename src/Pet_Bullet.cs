@@ -1,0 +1,43 @@
+using UnityEngine;
+
+public class Pet_Bullet : MonoBehaviour
+{
+    public bool is_Ussop_Nomar_Butllet;
+    public float speed;
+    Transform trans;
+    Animator ani;
+    private void Awake()
+    {
+        trans = GetComponent<Transform>();
+        ani = GetComponent<Animator>();
+    }
+
+    private void Update()
+    {
+        trans.position += new Vector3(speed * Time.deltaTime, 0f, 0f);
+    }
+
+    private void OnTriggerEnter2D(Collider2D other)
+    {
+        if(other.tag == "End_Suriken")
+        {
+            trans.position = new Vector3(100f, 100f, 0f);
+            gameObject.SetActive(false);
+            speed = 0f;
+        }
+        if (is_Ussop_Nomar_Butllet)
+        {
+            if (other.tag == "Enemy_Collider")
+            {
+                ani.SetTrigger("Active");
+                speed = 0f;
+            }
+        }
+    }
+
+    public void End_Ussop_Butllet()
+    {
+        trans.position = new Vector3(100f, 100f, 0f);
+        gameObject.SetActive(false);
+    }
+}

@@ -15,7 +15,6 @@ using System.Linq; // Thư viện hỗ trợ xử lý dữ liệu (sắp xếp, 
 using UnityEngine.UI; // Thư viện hỗ trợ làm việc với các thành phần giao diện UI của Unity
 using UnityEngine.Advertisements; // Thư viện hỗ trợ quảng cáo trong Unity
 using UnityEngine.Purchasing; // Thư viện hỗ trợ xử lý giao dịch mua hàng
-using Stores; // Thư viện liên quan đến cửa hàng (Unity IAP - thanh toán trong game)
 
 // Class_Game chính
 public partial class GameController : MonoBehaviour

@@ -2,7 +2,6 @@ using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
-using Stores;
 
 public class Upgrades_Shop : MonoBehaviour
 

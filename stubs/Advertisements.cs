@@ -1,0 +1,29 @@
+// Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): no ad network. A rewarded video is always
+// ready and plays to the end: Show answers ShowResult.Finished at once.
+using System;
+
+namespace UnityEngine.Advertisements
+{
+    public enum ShowResult
+    {
+        Failed,
+        Skipped,
+        Finished
+    }
+
+    public class ShowOptions
+    {
+        public Action<ShowResult> resultCallback;
+    }
+
+    public static class Advertisement
+    {
+        public static bool IsReady(string placementId) => true;
+
+        public static void Show(string placementId, ShowOptions showOptions)
+        {
+            Debug.Log("Ad shown: " + (placementId ?? "default"));
+            showOptions?.resultCallback?.Invoke(ShowResult.Finished);
+        }
+    }
+}

@@ -2328,6 +2328,9 @@ public class Upgrades_Shop : MonoBehaviour
         total_Gem_Value = total_Gem_Value - gem_Value;
         total_Gem_Text.text = "" + total_Gem_Value;
 
+        spend_Gem = spend_Gem + gem_Value;
+        PlayerPrefs.SetInt("SPEND_GEM", spend_Gem);
+
         PlayerPrefs.SetInt("TOTAL_GEM", total_Gem_Value);
         PlayerPrefs.Save();
     }

@@ -1,0 +1,83 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+// The commands the start reads: click BUTTON, send OBJECT METHOD [ARG], wait SECONDS, show.
+public static class Commands
+{
+    public static void Run(string line)
+    {
+        var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        if (words.Length == 0) return;
+        var rest = line.Trim().Substring(words[0].Length).Trim();
+        switch (words[0])
+        {
+            case "click":
+                var refused = Click(rest);
+                if (refused != null) Console.WriteLine(refused);
+                break;
+            case "send" when words.Length >= 3:
+                Send(words[1], words[2], words.Length > 3 ? words[3] : null);
+                break;
+            case "wait" when words.Length == 2:
+                Engine.Run_Seconds(float.Parse(words[1], CultureInfo.InvariantCulture));
+                break;
+            case "show":
+                Console.Write(Show());
+                break;
+            default:
+                Console.WriteLine("Commands: click BUTTON | send OBJECT METHOD [ARG] | wait SECONDS | show");
+                break;
+        }
+    }
+
+    // Presses the button as the UI would; says why when it is refused, else null.
+    public static string Click(string name)
+    {
+        var buttons = Engine.Scene_Objects.Where(o => o.name == name && o.GetComponent<Button>() != null).ToList();
+        if (buttons.Count == 0) return "No button " + name + ".";
+        var live = buttons.FirstOrDefault(o => o.activeInHierarchy);
+        if (live == null) return "Refused: " + name + " is not on screen.";
+        var button = live.GetComponent<Button>();
+        if (!button.enabled) return "Refused: " + name + " is disabled.";
+        button.onClick.Invoke();
+        return null;
+    }
+
+    // SendMessage to the active object of that name; an argument that names an object is its collider.
+    public static void Send(string name, string method, string argument)
+    {
+        var target = Engine.Scene_Objects.FirstOrDefault(o => o.name == name && o.activeInHierarchy);
+        if (target == null)
+        {
+            Console.WriteLine("No active object " + name + ".");
+            return;
+        }
+        target.SendMessage(method, Argument(argument));
+    }
+
+    static object Argument(string argument)
+    {
+        if (argument == null) return null;
+        var collider = Engine.Scene_Objects.Where(o => o.name == argument && o.GetComponent<Collider2D>() != null)
+            .OrderByDescending(o => o.activeInHierarchy).FirstOrDefault();
+        if (collider != null) return collider.GetComponent<Collider2D>();
+        if (int.TryParse(argument, out var whole)) return whole;
+        if (float.TryParse(argument, NumberStyles.Float, CultureInfo.InvariantCulture, out var number)) return number;
+        return argument;
+    }
+
+    public static string Show()
+    {
+        var live = Engine.Scene_Objects.Where(o => o.activeInHierarchy).ToList();
+        var buttons = live.Where(o => o.GetComponent<Button>()?.enabled == true).Select(o => o.name);
+        var texts = live.Select(o => o.GetComponent<Text>()).Where(t => t != null && t.enabled)
+            .Select(t => "  " + t.name + ": " + t.text);
+        return "Scene: " + SceneManager.GetActiveScene().name + Environment.NewLine
+            + "Buttons: " + string.Join(", ", buttons) + Environment.NewLine
+            + "Texts:" + Environment.NewLine + string.Join(Environment.NewLine, texts) + Environment.NewLine;
+    }
+}

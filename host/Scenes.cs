@@ -1,0 +1,15 @@
+using UnityEngine;
+
+// The scenes the game loads, in build order, each made by its builder.
+public static class Scenes
+{
+    static bool registered;
+
+    public static void Register()
+    {
+        if (registered) return;
+        registered = true;
+        Engine.Register_Scene("Menu", Hub_Scene.Make_Scene);
+        Engine.Register_Scene("Shop", Hub_Scene.Make_Scene);
+    }
+}

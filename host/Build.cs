@@ -33,7 +33,7 @@ public static class Build
         var made = Make(name, parent, active);
         made.AddComponent<Image>();
         var button = made.AddComponent<Button>();
-        button.onClick.AddListener(handler);
+        if (handler != null) button.onClick.AddListener(handler);
         return button;
     }
 

@@ -39,7 +39,7 @@ public static class Commands
     {
         var buttons = Engine.Scene_Objects.Where(o => o.name == name && o.GetComponent<Button>() != null).ToList();
         if (buttons.Count == 0) return "No button " + name + ".";
-        var live = buttons.FirstOrDefault(o => o.activeInHierarchy);
+        var live = buttons.FirstOrDefault(On_Screen);
         if (live == null) return "Refused: " + name + " is not on screen.";
         var button = live.GetComponent<Button>();
         if (!button.enabled) return "Refused: " + name + " is disabled.";
@@ -70,9 +70,17 @@ public static class Commands
         return argument;
     }
 
+    // Active, and under no disabled Canvas: what the player sees.
+    public static bool On_Screen(GameObject target)
+    {
+        for (var node = target.transform; node != null; node = node.parent)
+            if (node.GetComponent<Canvas>()?.enabled == false) return false;
+        return target.activeInHierarchy;
+    }
+
     public static string Show()
     {
-        var live = Engine.Scene_Objects.Where(o => o.activeInHierarchy).ToList();
+        var live = Engine.Scene_Objects.Where(On_Screen).ToList();
         var buttons = live.Where(o => o.GetComponent<Button>()?.enabled == true).Select(o => o.name);
         var texts = live.Select(o => o.GetComponent<Text>()).Where(t => t != null && t.enabled)
             .Select(t => "  " + t.name + ": " + t.text);

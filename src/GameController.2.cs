@@ -88,7 +88,7 @@ public partial class GameController : MonoBehaviour
                 // 12 or 15, and 15 is reached only in cases 40, 55 and 60.
                 bouns_Gem = 2;
                 // The banner is a fixed literal per case and does not follow currentLevel one to
-                // one. Cases 1 to 10 all write "Stage 1-2", 11 to 20 write "Stage 1-3", 21 to 40
+                // one. Cases 1 to 10 all write "Stage 1-2", 11 to 25 write "Stage 1-3", 26 to 40
                 // write "Stage 1-4" and 41 to 60 write "Stage 1-5". Default writes "Stage 1-1".
                 begin_Stage_Text.text = "Stage 1-2";
                 // This bound comes from the count, so every melee slot from 0 to 7 is filled. From
@@ -640,8 +640,8 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 4;
-                // Every case from 11 to 20 writes this same banner, so the text stays "Stage 1-3"
-                // across all ten of them.
+                // Every case from 11 to 25 writes this same banner, so the text stays "Stage 1-3"
+                // across all fifteen of them.
                 begin_Stage_Text.text = "Stage 1-3";
                 // The split at the literal 4 divides the 8 melee enemies into two halves of four,
                 // indices 0 to 3 and 4 to 7.
@@ -1075,7 +1075,7 @@ public partial class GameController : MonoBehaviour
                     number_sortingLayer_Enemy = 1;
                 }
                 break;
-            // Case 20 ends the "Stage 1-3" block with 18 melee and 7 ranged (25), boss values 370,
+            // Case 20 ends the cases 11 to 20 with 18 melee and 7 ranged (25), boss values 370,
             // 410 and 300, enemy_Dame 250, bouns_Gold 75 and bouns_Gem 8. It reuses case 19's
             // per-enemy values of 7000, 8800 and 4500 and only adds enemies. That gives 12 × 7000
             // + 6 × 8800 + 7 × 4500 = 84000 + 52800 + 31500 = 168300.
@@ -1133,7 +1133,7 @@ public partial class GameController : MonoBehaviour
                     number_sortingLayer_Enemy = 1;
                 }
                 break;
-            // Case 21 opens the block that writes "Stage 1-4" and again shrinks the wave, to 12
+            // Case 21 still writes "Stage 1-3", as every case up to 25 does, and shrinks the wave, to 12
             // melee and 3 ranged (15). enemy_Dame is 260, bouns_Gold 50 and bouns_Gem 6. Indices 0
             // to 6 get 8000, 7 to 11 get 10000 and the ranged enemies 4700, for 56000 + 50000 +
             // 14100 = 120100.
@@ -1152,8 +1152,8 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 6;
-                // This banner is written by every case from 21 to 40, twenty cases in all.
-                begin_Stage_Text.text = "Stage 1-4";
+                // Cases 11 to 25 play three waves, so this banner is the one cases 11 to 20 write.
+                begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
                     melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
@@ -1201,7 +1201,7 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 6;
-                begin_Stage_Text.text = "Stage 1-4";
+                begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
                     melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
@@ -1249,7 +1249,7 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 6;
-                begin_Stage_Text.text = "Stage 1-4";
+                begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
                     melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
@@ -1299,7 +1299,7 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 6;
-                begin_Stage_Text.text = "Stage 1-4";
+                begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 8; i++)
                 {
                     melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
@@ -1364,7 +1364,7 @@ public partial class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 gem_Per_Pick_Up = 1;
                 bouns_Gem = 6;
-                begin_Stage_Text.text = "Stage 1-4";
+                begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
                     melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;

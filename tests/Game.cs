@@ -55,9 +55,9 @@ public static class Game
 
     public static string Text(string name) => Find(name).GetComponent<Text>().text;
 
-    public static bool On_Screen(string name) => Engine.Scene_Objects.Any(o => o.name == name && o.activeInHierarchy);
+    public static bool On_Screen(string name) => Engine.Scene_Objects.Any(o => o.name == name && Commands.On_Screen(o));
 
-    public static bool Clickable(string button) => Engine.Scene_Objects.Any(o => o.name == button && o.activeInHierarchy && o.GetComponent<Button>().enabled);
+    public static bool Clickable(string button) => Engine.Scene_Objects.Any(o => o.name == button && Commands.On_Screen(o) && o.GetComponent<Button>().enabled);
 
     public static int Save(string key) => PlayerPrefs.GetInt(key);
 }

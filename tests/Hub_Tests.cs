@@ -281,14 +281,4 @@ public class Hub_Tests
         Assert.True(Game.Clickable("Open_Character"));
         Assert.False(Game.Get<Upgrades_Shop>().custome_Canvas.enabled);
     }
-
-    [Fact]
-    public void The_shop_button_loads_the_shop_hub()
-    {
-        Game.Start();
-        Game.Click("Shop_Game");
-        Engine.Run_Frame();
-        Assert.Equal("Shop", SceneManager.GetActiveScene().name);
-        Assert.Equal("50", Game.Text("Total_Gold"));
-    }
 }

@@ -83,9 +83,9 @@ public static class Commands
         var live = Engine.Scene_Objects.Where(On_Screen).ToList();
         var buttons = live.Where(o => o.GetComponent<Button>()?.enabled == true).Select(o => o.name);
         var texts = live.Select(o => o.GetComponent<Text>()).Where(t => t != null && t.enabled)
-            .Select(t => "  " + t.name + ": " + t.text);
+            .Select(t => Environment.NewLine + "  " + t.name + ": " + t.text);
         return "Scene: " + SceneManager.GetActiveScene().name + Environment.NewLine
             + "Buttons: " + string.Join(", ", buttons) + Environment.NewLine
-            + "Texts:" + Environment.NewLine + string.Join(Environment.NewLine, texts) + Environment.NewLine;
+            + "Texts:" + string.Concat(texts) + Environment.NewLine;
     }
 }

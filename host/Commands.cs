@@ -86,6 +86,21 @@ public static class Commands
             .Select(t => Environment.NewLine + "  " + t.name + ": " + t.text);
         return "Scene: " + SceneManager.GetActiveScene().name + Environment.NewLine
             + "Buttons: " + string.Join(", ", buttons) + Environment.NewLine
-            + "Texts:" + string.Concat(texts) + Environment.NewLine;
+            + "Texts:" + string.Concat(texts) + Environment.NewLine
+            + "Objects:" + string.Concat(live.Where(In_Play).Select(o => Environment.NewLine + "  " + o.name + " " + o.transform.position + Sprites(o)))
+            + Environment.NewLine;
+    }
+
+    // What a renderer would show: the objects on the play area (the code parks unused ones at 100 and
+    // more) that have a body, a collider or a sprite on show.
+    static bool In_Play(GameObject target) =>
+        target.transform.parent == null && Math.Abs(target.transform.position.x) < 100f
+        && (target.GetComponent<Rigidbody2D>() != null || target.GetComponent<Collider2D>() != null || Sprites(target) != "");
+
+    static string Sprites(GameObject target)
+    {
+        var shown = Engine.Scene_Objects.Where(o => o.activeInHierarchy && (o == target || o.transform.parent?.gameObject == target))
+            .Select(o => o.GetComponent<SpriteRenderer>()).Where(r => r != null && r.enabled && r.sprite != null).Select(r => r.sprite.name);
+        return shown.Any() ? ": " + string.Join(", ", shown) : "";
     }
 }

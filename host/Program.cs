@@ -15,8 +15,16 @@ public static class Program
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            Commands.Run(line);
-            Engine.Run_Frame();
+            // As in Unity, a script's exception is logged and the game goes on.
+            try
+            {
+                Commands.Run(line);
+                Engine.Run_Frame();
+            }
+            catch (Exception error)
+            {
+                Debug.LogError(error);
+            }
         }
         // As Unity does when the application quits.
         PlayerPrefs.Save();

@@ -173,7 +173,13 @@ namespace UnityEngine
                     .FirstOrDefault(m => m.Name == method && m.GetParameters().Length <= 1);
                 if (found == null) continue;
                 received = true;
-                var arguments = found.GetParameters().Length == 0 ? null : new[] { value };
+                var parameters = found.GetParameters();
+                if (parameters.Length == 1 && value != null && !parameters[0].ParameterType.IsInstanceOfType(value))
+                {
+                    Debug.LogError("SendMessage " + method + ": " + value + " is not a " + parameters[0].ParameterType.Name);
+                    continue;
+                }
+                var arguments = parameters.Length == 0 ? null : new[] { value };
                 try { found.Invoke(behaviour, arguments); }
                 catch (TargetInvocationException error) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error.InnerException).Throw(); }
             }

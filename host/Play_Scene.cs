@@ -199,7 +199,7 @@ public static class Play_Scene
     // A boss: attacks, two ranged skills with their bullets, and a body that takes the hits.
     static GameObject Boss(int number)
     {
-        var boss = Build.Make("Boss " + number);
+        var boss = Build.Make("Boss_" + number);
         var body = Hitbox("Boss_Body", "Enemy_Collider", boss.transform, true);
         Hitbox("Boss_Attack", "Boss_Attack", boss.transform);
         Hitbox("Boss_Skill_3", "Boss_Skill_3", boss.transform);

@@ -13,6 +13,7 @@ public static class Scenes
         Engine.Register_Scene("Map", Map_Scene.Make_Scene);
         Engine.Register_Scene("Level", Level_Scene.Make_Scene);
         Engine.Register_Scene("Play", Play_Scene.Make_Scene);
+        Engine.Register_Scene("Boss_Level", Boss_Level_Scene.Make_Scene);
         Engine.Register_Scene("Play_Boss", Play_Scene.Make_Scene);
         Engine.Register_Scene("Shop", Hub_Scene.Make_Scene);
         Play_Scene.Make_Resources();

@@ -119,6 +119,7 @@ public class Boss_Chanller_Controller:MonoBehaviour
     {
         SceneManager.LoadScene("Play_Boss");
         is_Boss_Or_Monter_Level = true;
+        LevelController.this_Level = 0;
         Debug.Log(is_Boss_Or_Monter_Level);
     }
 }

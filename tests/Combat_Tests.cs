@@ -291,7 +291,7 @@ public class Combat_Tests
         Play.Ready();
         Play.Kill_Wave(game);
         Engine.Run_Seconds(5.1f);
-        var boss = Game.Find("Boss 1(Clone)");
+        var boss = Game.Find("Boss_1(Clone)");
         Assert.Equal("8000/8000", Game.Text("Boss_Health_Text"));
         Assert.Same(game.icon_Boss_Sprite[0], game.icon_Boss_Image.sprite);
         boss.SendMessage("Summon_Boss_Play_Game_3");
@@ -321,7 +321,7 @@ public class Combat_Tests
         Play.Ready();
         GameController.current_State = 4;
         Game.Get<GameController>().State_Set_Up();
-        var boss = Game.Find("Boss 12(Clone)");
+        var boss = Game.Find("Boss_12(Clone)");
         var animator = boss.GetComponent<Animator>();
         boss.SendMessage("Summon_Boss_Play_Game_3");
         foreach (var (away, wanted) in new[] { (14f, new[] { "Skill 3", "Skill 4" }), (5f, new[] { "Skill 1", "Skill 2" }), (25f, new[] { "Dash" }) })
@@ -343,7 +343,7 @@ public class Combat_Tests
         Play.Ready();
         GameController.current_State = 1;
         Game.Get<GameController>().State_Set_Up();
-        var boss = Game.Find("Boss 1(Clone)");
+        var boss = Game.Find("Boss_1(Clone)");
         boss.SendMessage("Add_Range_Skill_2");
         var bullet = Game.Find("Boss_Bullet_2(Clone)");
         Game.Find("Player_Body").SendMessage("OnTriggerEnter2D", bullet.GetComponent<Collider2D>());

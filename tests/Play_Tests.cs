@@ -90,7 +90,7 @@ public class Play_Tests
                 game.State_Set_Up();
                 Assert.Equal(banners[state - 1], Game.Text("Stage_Text"));
             }
-            Assert.Equal(boss > 0, Game.On_Screen("Boss " + boss + "(Clone)"));
+            Assert.Equal(boss > 0, Game.On_Screen("Boss_" + boss + "(Clone)"));
             GameController.current_State = banners.Length + 1;
             game.State_Set_Up();
             Assert.Equal(boss == 0, game.is_Wait_To_win_Game);

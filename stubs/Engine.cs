@@ -12,7 +12,7 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        public const float Frame_Seconds = 1f / 60f;
+        const float Frame_Seconds = 1f / 60f;
         const BindingFlags Instance_Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static readonly List<GameObject> scene_Objects = new List<GameObject>();

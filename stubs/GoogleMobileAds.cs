@@ -6,9 +6,7 @@ namespace GoogleMobileAds.Api
 {
     public enum Gender
     {
-        Unknown,
-        Male,
-        Female
+        Male
     }
 
     public class AdFailedToLoadEventArgs : EventArgs

@@ -39,8 +39,6 @@ namespace UnityEngine
         }
 
         public Transform transform => own_Transform;
-        public GameObject gameObject => this;
-        public bool activeSelf => active_Self;
         public bool activeInHierarchy => active_Self && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
@@ -120,8 +118,6 @@ namespace UnityEngine
         }
 
         public Transform parent { get => parent_Transform; set => SetParent(value); }
-        public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
 
         public void SetParent(Transform new_Parent)
         {

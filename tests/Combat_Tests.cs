@@ -174,7 +174,7 @@ public class Combat_Tests
         Assert.InRange(fire_Ball.transform.position.y, -2.6f, -2.2f);
         Assert.Equal(-35f, fire_Ball.GetComponent<Pet_Bullet>().speed);
         fire_Ball.SendMessage("OnTriggerEnter2D", Play.Collider("End_Suriken"));
-        Assert.False(fire_Ball.activeSelf);
+        Assert.False(fire_Ball.activeInHierarchy);
         Assert.True(fire_Ball.transform.position == new Vector3(100f, 100f, 0f));
     }
 
@@ -198,14 +198,14 @@ public class Combat_Tests
         Assert.Contains(animator.Triggers.Last(), new[] { "E_Death_1", "E_Death_2" });
         enemy.gameObject.SendMessage("Add_Enemy_Exployer");
         Engine.Run_Frame();
-        Assert.True(enemy.enemy_Exploy_Object.activeSelf);
+        Assert.True(enemy.enemy_Exploy_Object.activeInHierarchy);
         Assert.True(enemy.enemy_Exploy_Script.rb[0].velocity.y > 0f);
         enemy.gameObject.SendMessage("Reset_Enemy_Exploy");
         enemy.gameObject.SendMessage("Spawm_Gold_Gem_Exp");
         Assert.Equal(1, game.monter_Killed);
         enemy.gameObject.SendMessage("End_Death_Enemy_2");
         enemy.gameObject.SendMessage("Reset_Death");
-        Assert.False(enemy.gameObject.activeSelf);
+        Assert.False(enemy.gameObject.activeInHierarchy);
         Assert.Equal(1200, enemy.current_Health_Enemy);
     }
 
@@ -281,7 +281,7 @@ public class Combat_Tests
         Game.Find("Player_Body").SendMessage("OnTriggerEnter2D", arrow.GetComponent<Collider2D>());
         arrow.SendMessage("OnTriggerEnter2D", Play.Collider("Player_Body"));
         Assert.Equal(231, Health_Shown);
-        Assert.False(arrow.activeSelf);
+        Assert.False(arrow.activeInHierarchy);
     }
 
     [Fact]
@@ -349,6 +349,6 @@ public class Combat_Tests
         Game.Find("Player_Body").SendMessage("OnTriggerEnter2D", bullet.GetComponent<Collider2D>());
         Assert.Equal(251 - 30, Health_Shown);
         bullet.SendMessage("OnTriggerEnter2D", Play.Collider("End_Suriken"));
-        Assert.False(bullet.activeSelf);
+        Assert.False(bullet.activeInHierarchy);
     }
 }

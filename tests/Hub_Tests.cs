@@ -90,7 +90,7 @@ public class Hub_Tests
     public void A_quest_shows_its_progress_and_pays_its_reward_once()
     {
         Game.Start("Menu", ("MONTER_KILLED", 250));
-        Assert.True(Game.Find("Have_Quest").activeSelf);
+        Assert.True(Game.On_Screen("Have_Quest"));
         Game.Click("Opent_Quest");
         Assert.Equal("Kill 200 Monters.", Game.Text("Quest_1_Text"));
         Assert.Equal("200/200", Game.Text("Quest_1_Progress"));

@@ -13,7 +13,7 @@ public class Play_Tests
         Assert.Equal(8, game.melee_Start_Enemy_Object.Length);
         Assert.Equal(2, game.gun_Start_Enemy_Object.Length);
         Assert.Equal(1200, game.melee_Enemy_Control[0].start_Health_Enemy);
-        Assert.All(game.melee_Start_Enemy_Object, enemy => Assert.False(enemy.activeSelf));
+        Assert.All(game.melee_Start_Enemy_Object, enemy => Assert.False(enemy.activeInHierarchy));
         Assert.Matches("map_[1-5]_Sprites 2", game.map_Object_Render[2].sprite.name);
         Assert.Equal("Stage 1-2", Game.Text("Begin_Stage_Text"));
 

@@ -17,8 +17,6 @@ namespace UnityEngine
         {
             return (T)(Object)Engine.Instantiate((GameObject)(Object)original, position);
         }
-
-        public override string ToString() => name;
     }
 
     public class GameObject : Object
@@ -117,7 +115,7 @@ namespace UnityEngine
             set => local_Position = parent_Transform == null ? value : value - parent_Transform.position;
         }
 
-        public Transform parent { get => parent_Transform; set => SetParent(value); }
+        public Transform parent => parent_Transform;
 
         public void SetParent(Transform new_Parent)
         {

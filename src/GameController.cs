@@ -348,6 +348,7 @@ public partial class GameController : MonoBehaviour
 		audi.Stop ();
 		audi.Play ();
 		isPick_Up_Coin = true;
+		time_PickUp_Coin = 0.0f;
 	}
 	public void Add_Coin(){
 		currentGold = currentGold + gold_Per_Coin;
@@ -358,6 +359,7 @@ public partial class GameController : MonoBehaviour
 		audi.Stop ();
 		audi.Play ();
 		isPick_Up_Coin = true;
+		time_PickUp_Coin = 0.0f;
 	}
 	// Spawm Gem && Coin
 	public void Spawn_Gem(Vector3 pos_Spawn_Gem){
@@ -424,6 +426,7 @@ public partial class GameController : MonoBehaviour
 		enemy_Death.Stop ();
 		enemy_Death.Play ();
 		isEnemy_Death = true;
+		time_Enemy_Death = 0.0f;
 	}
 	public void Add_Summon_Enemy_Sound(){
 		if(is_Summon_Enemy){
@@ -432,6 +435,7 @@ public partial class GameController : MonoBehaviour
 		summon_Enemy.Stop ();
 		summon_Enemy.Play ();
 		is_Summon_Enemy = true;
+		time_Summon_Enemy = 0.0f;
 	}
 
 	public void Add_Void_Win(){

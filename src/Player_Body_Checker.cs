@@ -40,6 +40,7 @@ public class Player_Body_Checker : MonoBehaviour
             audi.Stop();
             audi.Play();
             is_P_Hurt = true;
+            time_P_Hurt = 0;
         }
         if (other.tag == "Boss_Attack")
         {
@@ -52,6 +53,7 @@ public class Player_Body_Checker : MonoBehaviour
             audi.Stop();
             audi.Play();
             is_P_Hurt = true;
+            time_P_Hurt = 0;
         }
         if (other.tag == "Boss_Skill_1")
         {
@@ -64,6 +66,7 @@ public class Player_Body_Checker : MonoBehaviour
             audi.Stop();
             audi.Play();
             is_P_Hurt = true;
+            time_P_Hurt = 0;
         }
         if (other.tag == "Boss_Skill_2")
         {
@@ -76,6 +79,7 @@ public class Player_Body_Checker : MonoBehaviour
             audi.Stop();
             audi.Play();
             is_P_Hurt = true;
+            time_P_Hurt = 0;
         }
         if (other.tag == "Boss_Skill_3")
         {
@@ -88,6 +92,7 @@ public class Player_Body_Checker : MonoBehaviour
             audi.Stop();
             audi.Play();
             is_P_Hurt = true;
+            time_P_Hurt = 0;
         }
         if (other.tag=="Coin")
         {

@@ -8,8 +8,6 @@ public class Show_Video_Ads : MonoBehaviour {
 	public Upgrades_Shop up_Grades_Shop;
 	public void ShowAd(string zone = "rewardedVideo")
 	{
-		freeGold_Button.enabled = false;
-		freeGold_Object.SetActive (false);
 		if (string.Equals(zone, string.Empty))
 		{
 			zone = null;
@@ -19,6 +17,8 @@ public class Show_Video_Ads : MonoBehaviour {
 
 		if (Advertisement.IsReady(zone))
 		{
+			freeGold_Button.enabled = false;
+			freeGold_Object.SetActive (false);
 			Advertisement.Show(zone, options);
 		}
 	}

@@ -1427,7 +1427,7 @@ public class Upgrades_Shop : MonoBehaviour
 
         for (int i = 0; i < quest_Level.Length; i++)
         {
-            if(quest_Value[i] >= need_Quest_Value[i])
+            if(quest_Value[i] >= need_Quest_Value[i] && quest_Level[i] <= 10)
             {
                 z_Have_Quest.SetActive(true);
             }
@@ -2155,6 +2155,7 @@ public class Upgrades_Shop : MonoBehaviour
         PlayerPrefs.SetInt("TOTAL_GEM", total_Gem_Value);
         PlayerPrefs.Save();
 
+        audi.clip = menu_Clip[0];
         audi.Stop();
         audi.Play();
     }
@@ -2181,6 +2182,7 @@ public class Upgrades_Shop : MonoBehaviour
         PlayerPrefs.SetInt("TOTAL_GEM", total_Gem_Value);
         PlayerPrefs.Save();
 
+        audi.clip = menu_Clip[0];
         audi.Stop();
         audi.Play();
     }
@@ -2207,6 +2209,7 @@ public class Upgrades_Shop : MonoBehaviour
         PlayerPrefs.SetInt("TOTAL_GEM", total_Gem_Value);
         PlayerPrefs.Save();
 
+        audi.clip = menu_Clip[0];
         audi.Stop();
         audi.Play();
     }
@@ -2233,6 +2236,7 @@ public class Upgrades_Shop : MonoBehaviour
         PlayerPrefs.SetInt("TOTAL_GEM", total_Gem_Value);
         PlayerPrefs.Save();
 
+        audi.clip = menu_Clip[0];
         audi.Stop();
         audi.Play();
     }

@@ -1,5 +1,5 @@
-// Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): no ad network. A rewarded video is always
-// ready and plays to the end: Show answers ShowResult.Finished at once.
+// Stand-in for the Unity Ads SDK (UnityEngine.Advertisements): no ad network. A rewarded video is ready
+// (unless a test sets Video_Ready to false) and plays to the end: Show answers ShowResult.Finished at once.
 using System;
 
 namespace UnityEngine.Advertisements
@@ -18,7 +18,9 @@ namespace UnityEngine.Advertisements
 
     public static class Advertisement
     {
-        public static bool IsReady(string placementId) => true;
+        public static bool Video_Ready = true;
+
+        public static bool IsReady(string placementId) => Video_Ready;
 
         public static void Show(string placementId, ShowOptions showOptions)
         {

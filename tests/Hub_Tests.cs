@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Advertisements;
 using UnityEngine.Audio;
 using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
@@ -182,6 +183,19 @@ public class Hub_Tests
         Assert.Equal(10, Game.Save("TOTAL_GEM"));
         Assert.Equal(1, Game.Save("WATCH_VIDEO_ADS"));
         Assert.False(Game.Clickable("ShowAd"));
+    }
+
+    [Fact]
+    public void A_video_that_is_not_ready_leaves_its_button_to_try_again()
+    {
+        Game.Start();
+        Game.Click("Active_Like_Video_Object");
+        Advertisement.Video_Ready = false;
+        try { Game.Click("ShowAd"); }
+        finally { Advertisement.Video_Ready = true; }
+        Assert.Equal(0, Game.Save("TOTAL_GEM"));
+        Game.Click("ShowAd");
+        Assert.Equal(10, Game.Save("TOTAL_GEM"));
     }
 
     [Fact]

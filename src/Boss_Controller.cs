@@ -93,12 +93,12 @@ public class Boss_Controller : MonoBehaviour
 		}
 	}
 	//--------------Add Health For Boss
-	public void Add_Health_Boss(int a, GameObject add_Player)
+	public void Add_Health_Boss(int start_Health, GameObject add_Player)
 	{
 		health_Boss_Slider = gameControll.boss_Slider;
 		boss_Text_health = gameControll.boss_Text_Health;
 		player_Object = add_Player;
-		start_Health_Boss = a;
+		start_Health_Boss = start_Health;
 		current_Health_Boss = start_Health_Boss;
 		health_Boss_Slider.maxValue = start_Health_Boss;
 		health_Boss_Slider.value = current_Health_Boss;
@@ -316,7 +316,7 @@ public class Boss_Controller : MonoBehaviour
 			}
 		}
 	}
-	public void Add_Dame_Player_Attack(int x, bool b)
+	public void Add_Dame_Player_Attack(int dame, bool play_Hit_Dame)
 	{
 		if (gameControll.isLost_Win) 
 		{
@@ -326,7 +326,7 @@ public class Boss_Controller : MonoBehaviour
 		{
 			return;
 		}
-		current_Health_Boss = current_Health_Boss - x;
+		current_Health_Boss = current_Health_Boss - dame;
 		if (current_Health_Boss <= 0) 
 		{
 			//Enemy Death!
@@ -340,10 +340,10 @@ public class Boss_Controller : MonoBehaviour
 		} 
 		else
 		{
-			if (b == false) {
+			if (play_Hit_Dame == false) {
 				hit_Ani.SetTrigger ("Hit_Active");
 			}
-			if (b) 
+			if (play_Hit_Dame) 
 			{
 				ani.SetTrigger ("Hit_Dame");
 			}

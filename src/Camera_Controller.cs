@@ -23,8 +23,8 @@ public class Camera_Controller : MonoBehaviour
         transform.position = new Vector3(player.transform.position.x, 0, -10);
         transform.position = new Vector3(Mathf.Clamp(transform.position.x, -20, 20), math_Y, -10);
     }
-    public void Add_Mathf_Y(float a)
+    public void Add_Mathf_Y(float y)
     {
-        math_Y = a;
+        math_Y = y;
     }
 }

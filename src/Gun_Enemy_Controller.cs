@@ -157,16 +157,16 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 
 
 	//action three bat dau game
-	public void Add_Color_Start_Game(int m){
+	public void Add_Color_Start_Game(int number_Sorting_Layer){
 		for (int a = 0; a < spoting_layer_Sprite_Render.Length; a++) {
-			spoting_layer_Sprite_Render [a].sortingLayerName = "Enemy " + m;
+			spoting_layer_Sprite_Render [a].sortingLayerName = "Enemy " + number_Sorting_Layer;
 		}
 	}
 	//end action three bat dau game
 
-	public void Add_Health_Enemy(int a, GameObject player_Trade_Object){
+	public void Add_Health_Enemy(int health, GameObject player_Trade_Object){
 		player_Object = player_Trade_Object;
-		start_Health_Enemy = a * 4;
+		start_Health_Enemy = health * 4;
 		current_Health_Enemy = start_Health_Enemy;
 	}
 
@@ -844,11 +844,11 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 
 
 	//action enemy_death
-	void Set_Enemy_Death_Enemy(int a){
+	void Set_Enemy_Death_Enemy(int kind_Of_Death){
 		ani.SetBool ("E_Run", false);
 		rb.velocity = Vector3.zero;
 
-		switch (a) {
+		switch (kind_Of_Death) {
 		case 1:
 
 			//set lực đẩy

@@ -76,18 +76,18 @@ public class Meele_Enemy_Controller : MonoBehaviour
         is_Summon_Enemy = false;
     }
 
-    public void Add_Color_Start_Game(int m)
+    public void Add_Color_Start_Game(int number_Sorting_Layer)
     {
         for (int x = 0; x < spoting_layer_Sprite_Render.Length; x++)
         {
-            spoting_layer_Sprite_Render[x].sortingLayerName = "Enemy " + m;
+            spoting_layer_Sprite_Render[x].sortingLayerName = "Enemy " + number_Sorting_Layer;
         }
     }
 
-    public void Add_Health_Enemy(int a, GameObject player_Trade_Object)
+    public void Add_Health_Enemy(int health, GameObject player_Trade_Object)
     {
         player_Object = player_Trade_Object;
-        start_Health_Enemy = (int)(a * 3f);
+        start_Health_Enemy = (int)(health * 3f);
         current_Health_Enemy = start_Health_Enemy;
     }
     
@@ -587,11 +587,11 @@ public class Meele_Enemy_Controller : MonoBehaviour
         isEnemy_Hurt = true;
     }
 
-    void Set_Enemy_Death_Enemy(int a)
+    void Set_Enemy_Death_Enemy(int kind_Of_Death)
     {
         ani.SetBool("E_Run", false);
         rb.velocity = Vector3.zero;
-        switch (a)
+        switch (kind_Of_Death)
         {
             case 1:
                 if(player_Object.transform.position.x < transform.position.x)

@@ -579,7 +579,7 @@ public class PlayerController : MonoBehaviour
     }
 
     //Start_Add_Dame_Skill
-    void Add_Dame_Skill_Player(int a)
+    void Add_Dame_Skill_Player(int dame)
     {
         // Turns an attack value into four skill damages, each a percentage of it: a base percent
         // per hero, book and skill plus a fixed step per upgrade level. The product is computed as
@@ -594,31 +594,31 @@ public class PlayerController : MonoBehaviour
                 {
                     //Naruto _Book_1
                     case 1:
-                        start_Dame_Skill_1 = (int)((a * (60 + (skill_Dame_1_Level * 3))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (40 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (25 + (skill_Dame_3_Level * 1))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (250 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (60 + (skill_Dame_1_Level * 3))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (40 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (25 + (skill_Dame_3_Level * 1))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (250 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Naruto _Book_2
                     case 2:
-                        start_Dame_Skill_1 = (int)((a * (65 + (skill_Dame_1_Level * 3))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (45 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (55 + (skill_Dame_3_Level * 2))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (250 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (65 + (skill_Dame_1_Level * 3))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (45 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (55 + (skill_Dame_3_Level * 2))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (250 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Naruto _Book_3
                     case 3:
-                        start_Dame_Skill_1 = (int)((a * (65 + (skill_Dame_1_Level * 3))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (45 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (35 + (skill_Dame_3_Level * 2))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (300 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (65 + (skill_Dame_1_Level * 3))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (45 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (35 + (skill_Dame_3_Level * 2))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (300 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Naruto _Book_4
                     case 4:
-                        start_Dame_Skill_1 = (int)((a * (25 + (skill_Dame_1_Level * 1))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (47 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (35 + (skill_Dame_3_Level * 2))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (300 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (25 + (skill_Dame_1_Level * 1))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (47 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (35 + (skill_Dame_3_Level * 2))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (300 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                 }
                 break;
@@ -628,31 +628,31 @@ public class PlayerController : MonoBehaviour
                 {
                     //Sasuke _Book_1
                     case 1:
-                        start_Dame_Skill_1 = (int)((a * (60 + (skill_Dame_1_Level * 3))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (30 + (skill_Dame_2_Level * 1))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (230 + (skill_Dame_3_Level * 5))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (250 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (60 + (skill_Dame_1_Level * 3))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (30 + (skill_Dame_2_Level * 1))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (230 + (skill_Dame_3_Level * 5))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (250 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Sasuke _Book_2
                     case 2:
-                        start_Dame_Skill_1 = (int)((a * (65 + (skill_Dame_1_Level * 3))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (60 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (230 + (skill_Dame_3_Level * 5))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (250 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (65 + (skill_Dame_1_Level * 3))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (60 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (230 + (skill_Dame_3_Level * 5))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (250 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Sasuke _Book_3
                     case 3:
-                        start_Dame_Skill_1 = (int)((a * (12 + (skill_Dame_1_Level * 1))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (70 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (80 + (skill_Dame_3_Level * 2))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (300 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (12 + (skill_Dame_1_Level * 1))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (70 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (80 + (skill_Dame_3_Level * 2))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (300 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                     //Sasuke _Book_4
                     case 4:
-                        start_Dame_Skill_1 = (int)((a * (25 + (skill_Dame_1_Level * 1))) / 100f);
-                        start_Dame_Skill_2 = (int)((a * (65 + (skill_Dame_2_Level * 2))) / 100f);
-                        start_Dame_Skill_3 = (int)((a * (45 + (skill_Dame_3_Level * 2))) / 100f);
-                        start_Dame_Skill_4 = (int)((a * (300 + (skill_Dame_4_Level * 10))) / 100f);
+                        start_Dame_Skill_1 = (int)((dame * (25 + (skill_Dame_1_Level * 1))) / 100f);
+                        start_Dame_Skill_2 = (int)((dame * (65 + (skill_Dame_2_Level * 2))) / 100f);
+                        start_Dame_Skill_3 = (int)((dame * (45 + (skill_Dame_3_Level * 2))) / 100f);
+                        start_Dame_Skill_4 = (int)((dame * (300 + (skill_Dame_4_Level * 10))) / 100f);
                         break;
                 }
                 break;
@@ -1087,7 +1087,7 @@ public class PlayerController : MonoBehaviour
     }
 
     //Player_Hit_Dame
-    public void Player_Hit_Dame(int a)
+    public void Player_Hit_Dame(int dame)
     {
         // Ignores hits once the game is won or lost, while a win is pending and during a dash.
         // Otherwise damage is a third of the attack minus defence, truncated: an attack of 300
@@ -1107,26 +1107,26 @@ public class PlayerController : MonoBehaviour
             return;
         }
         //Dame_To_Health_Player
-        health_Player_Lost = (int)((a - current_Defe_Player) / 3f);
+        health_Player_Lost = (int)((dame - current_Defe_Player) / 3f);
         // When defence absorbs nearly everything (a result of 1 or less, including negatives), a
         // small loss based on the raw attack replaces it: under 10 loses 1, 10 to 99 loses 2 to 4,
         // 100 to 999 loses 4 to 8, and 1000 to 9999 loses 10 to 20, since int Random.Range
         // excludes its upper bound. An attack of 10000 or more keeps the computed value.
         if (health_Player_Lost <= 1)
         {
-            if (a < 10)
+            if (dame < 10)
             {
                 health_Player_Lost = 1;
             }
-            if (a >= 10 && a < 100)
+            if (dame >= 10 && dame < 100)
             {
                 health_Player_Lost = Random.Range(2, 5);
             }
-            if (a >= 100 && a < 1000)
+            if (dame >= 100 && dame < 1000)
             {
                 health_Player_Lost = Random.Range(4, 9);
             }
-            if (a >= 1000 && a < 10000)
+            if (dame >= 1000 && dame < 10000)
             {
                 health_Player_Lost = Random.Range(10, 21);
             }

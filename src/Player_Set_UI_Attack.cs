@@ -207,14 +207,15 @@ public class Player_Set_UI_Attack : MonoBehaviour
     }
 
     /// <summary>
-    /// a is the upgrade step. Steps 2–5 map to naruto index a + 8 (10–13) and sasuke index a + 10
-    /// (12–15). For example, a = 4 on hero 2 gives index 14. Any other a, including 1, leaves the
+    /// super_Ninja_Level is the upgrade step. Steps 2–5 map to naruto index super_Ninja_Level + 8
+    /// (10–13) and sasuke index super_Ninja_Level + 10 (12–15). For example, 4 on hero 2 gives
+    /// index 14. Any other step, including 1, leaves the
     /// icon as it is. Only the fourth skill's image and its overlay change. This relies on Awake
     /// having already set character_Selected_Chose.
     /// </summary>
-    public void Add_Ultimate_Skill_Image(int a)
+    public void Add_Ultimate_Skill_Image(int super_Ninja_Level)
     {
-        switch (a)
+        switch (super_Ninja_Level)
         {
             case 2:
                 // An unknown hero number falls through without changing anything, same as in

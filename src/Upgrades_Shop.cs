@@ -1162,51 +1162,51 @@ public class Upgrades_Shop : MonoBehaviour
 
 
 
-    private void Gold_Check_Active_Quest_Button(int b, int c)
+    private void Gold_Check_Active_Quest_Button(int quest, int max_Level)
     {
-        if(quest_Value[b] >= need_Quest_Value[b])
+        if(quest_Value[quest] >= need_Quest_Value[quest])
         {
-            quest_Clam_Object[b].SetActive(true);
-            quest_Clam_Value[b] = quest_Level[b] * 250; 
-            quest_Clam_Text[b].text = "" + quest_Clam_Value[b];
+            quest_Clam_Object[quest].SetActive(true);
+            quest_Clam_Value[quest] = quest_Level[quest] * 250; 
+            quest_Clam_Text[quest].text = "" + quest_Clam_Value[quest];
         }
         
-        if(quest_Value[b] < need_Quest_Value[b])
+        if(quest_Value[quest] < need_Quest_Value[quest])
         {
-            quest_Clam_Object[b].SetActive(false);
+            quest_Clam_Object[quest].SetActive(false);
         }
 
-        if (quest_Level[b] > c)//Max
+        if (quest_Level[quest] > max_Level)//Max
         {
-            quest_Clam_Object[b].SetActive(false);
-            quest_Text[b].text = "Max";
+            quest_Clam_Object[quest].SetActive(false);
+            quest_Text[quest].text = "Max";
 
-            quest_Slider[b].maxValue = need_Quest_Value[b];
-            quest_Slider[b].value = need_Quest_Value[b];
-            quest_Slider_Text[b].text = "Max/Max";
+            quest_Slider[quest].maxValue = need_Quest_Value[quest];
+            quest_Slider[quest].value = need_Quest_Value[quest];
+            quest_Slider_Text[quest].text = "Max/Max";
         }
     }
-    private void Gem_Check_Active_Quest_Button(int g, int h, int d)
+    private void Gem_Check_Active_Quest_Button(int quest, int max_Level, int gem_Per_Level)
     {
-        if (quest_Value[g] >= need_Quest_Value[g])
+        if (quest_Value[quest] >= need_Quest_Value[quest])
         {
-            quest_Clam_Object[g].SetActive(true);
-            quest_Clam_Value[g] = quest_Level[g] * d;
-            quest_Clam_Text[g].text = "" + quest_Clam_Value[g];
+            quest_Clam_Object[quest].SetActive(true);
+            quest_Clam_Value[quest] = quest_Level[quest] * gem_Per_Level;
+            quest_Clam_Text[quest].text = "" + quest_Clam_Value[quest];
         }
-        if (quest_Value[g] < need_Quest_Value[g])
+        if (quest_Value[quest] < need_Quest_Value[quest])
         {
-            quest_Clam_Object[g].SetActive(false);
+            quest_Clam_Object[quest].SetActive(false);
         }
 
-        if (quest_Level[g] > h)//Max
+        if (quest_Level[quest] > max_Level)//Max
         {
-            quest_Clam_Object[g].SetActive(false);
-            quest_Text[g].text = "Max";
+            quest_Clam_Object[quest].SetActive(false);
+            quest_Text[quest].text = "Max";
 
-            quest_Slider[g].maxValue = need_Quest_Value[g];
-            quest_Slider[g].value = need_Quest_Value[g];
-            quest_Slider_Text[g].text = "Max/Max";
+            quest_Slider[quest].maxValue = need_Quest_Value[quest];
+            quest_Slider[quest].value = need_Quest_Value[quest];
+            quest_Slider_Text[quest].text = "Max/Max";
         }
     }
 

@@ -20,7 +20,7 @@ public class Boss_Body_Checker : MonoBehaviour
 		hp_Ui_Perfabs = Resources.Load ("Ui_Hp") as GameObject;
 		for (int i = 0; i < hp_Ui_Object.Length; i++) 
 		{
-			hp_Ui_Object[i] = Instantiate (hp_Ui_Perfabs, new Vector3 (100f, 100f, 0f), Quaternion.identity) as GameObject;
+			hp_Ui_Object[i] = Instantiate (hp_Ui_Perfabs, new Vector3 (100f, 100f, 0f), Quaternion.identity);
 			hp_Ui_Controll[i] = hp_Ui_Object[i].GetComponent<Ui_Hp_Controller>();
 		}
 	}

@@ -77,7 +77,7 @@ public class Boss_Controller : MonoBehaviour
 			pet_Butllet_Controll_1 = new Boss_Buttlets[total_Range_Skill_Spawm_1];
 			for (int i = 0; i < total_Range_Skill_Spawm_1; i++) 
 			{
-				pet_Butllet_1 [i] = Instantiate (pet_Butllet_preafabs_1, new Vector3 (300f, 300f, 0f), Quaternion.identity) as GameObject;
+				pet_Butllet_1 [i] = Instantiate (pet_Butllet_preafabs_1, new Vector3 (300f, 300f, 0f), Quaternion.identity);
 				pet_Butllet_Controll_1[i] = pet_Butllet_1[i].GetComponent<Boss_Buttlets>();
 			}
 		}
@@ -87,7 +87,7 @@ public class Boss_Controller : MonoBehaviour
 			pet_Butllet_Controll_2 = new Boss_Buttlets[total_Range_Skill_Spawm_2];
 			for (int i = 0; i < total_Range_Skill_Spawm_2; i++) 
 			{
-				pet_Butllet_2 [i] = Instantiate (pet_Butllet_preafabs_2, new Vector3 (300f, 300f, 0f), Quaternion.identity) as GameObject;
+				pet_Butllet_2 [i] = Instantiate (pet_Butllet_preafabs_2, new Vector3 (300f, 300f, 0f), Quaternion.identity);
 				pet_Butllet_Controll_2[i] = pet_Butllet_2[i].GetComponent<Boss_Buttlets>();
 			}
 		}

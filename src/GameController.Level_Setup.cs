@@ -101,7 +101,7 @@ public partial class GameController : MonoBehaviour
                     // included. The array must hold at least one prefab: with an empty array
                     // Random.Range(0, 0) returns 0 and indexing it throws. Every enemy appears at
                     // the same spawn_bot_Pos with identity rotation.
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     // The controller is looked up on the new instance right away and cached in the
                     // parallel array. A melee prefab without a Meele_Enemy_Controller component
                     // gives null here, and the next call throws a NullReferenceException.
@@ -128,7 +128,7 @@ public partial class GameController : MonoBehaviour
                 {
                     // This is the same random choice as the melee loop, drawn from
                     // gun_Enemy_Peafabs, which likewise must be non-empty.
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     // This mirrors the melee lookup: each ranged prefab must carry a
                     // Gun_Enemy_Controller, or the following call throws on null.
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
@@ -182,7 +182,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-2";
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(450, player_target);
@@ -190,7 +190,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(350, player_target);
@@ -224,7 +224,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-2";
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(500, player_target);
@@ -232,7 +232,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(350, player_target);
@@ -266,7 +266,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-2";
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(600, player_target);
@@ -274,7 +274,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(400, player_target);
@@ -318,7 +318,7 @@ public partial class GameController : MonoBehaviour
                 // loop index past the end of the new array and throw.
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(700, player_target);
@@ -329,7 +329,7 @@ public partial class GameController : MonoBehaviour
                 // zero times and every melee enemy would get 700.
                 for (int i = 5; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(800, player_target);
@@ -339,7 +339,7 @@ public partial class GameController : MonoBehaviour
                 // enemies took 1 to 10, so these receive 11 to 15.
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(400, player_target);
@@ -376,7 +376,7 @@ public partial class GameController : MonoBehaviour
                 // second loop takes the remaining four.
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(850, player_target);
@@ -384,7 +384,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000, player_target);
@@ -392,7 +392,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(500, player_target);
@@ -429,7 +429,7 @@ public partial class GameController : MonoBehaviour
                 // to 5 and the next loop the remaining four, now at 1000 and 1300.
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000, player_target);
@@ -437,7 +437,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1300, player_target);
@@ -445,7 +445,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(600, player_target);
@@ -480,7 +480,7 @@ public partial class GameController : MonoBehaviour
                 // loop covers the remaining two slots.
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1200, player_target);
@@ -488,7 +488,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 8; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1600, player_target);
@@ -496,7 +496,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(700, player_target);
@@ -531,7 +531,7 @@ public partial class GameController : MonoBehaviour
                 // therefore grows to three enemies instead of the split moving.
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500, player_target);
@@ -539,7 +539,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 8; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2000, player_target);
@@ -547,7 +547,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(900, player_target);
@@ -588,7 +588,7 @@ public partial class GameController : MonoBehaviour
                 // indices 10 to 14, because the count is 15.
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500, player_target);
@@ -596,7 +596,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2000, player_target);
@@ -606,7 +606,7 @@ public partial class GameController : MonoBehaviour
                 // numbers 16 to 20, after the fifteen melee enemies.
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(900, player_target);
@@ -647,7 +647,7 @@ public partial class GameController : MonoBehaviour
                 // indices 0 to 3 and 4 to 7.
                 for (int i = 0; i < 4; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1800, player_target);
@@ -655,7 +655,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2500, player_target);
@@ -663,7 +663,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1300, player_target);
@@ -696,7 +696,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 4; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2300, player_target);
@@ -704,7 +704,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3000, player_target);
@@ -712,7 +712,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1500, player_target);
@@ -745,7 +745,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2800, player_target);
@@ -753,7 +753,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3800, player_target);
@@ -761,7 +761,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1700, player_target);
@@ -794,7 +794,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3300, player_target);
@@ -802,7 +802,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4500, player_target);
@@ -810,7 +810,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2000, player_target);
@@ -851,7 +851,7 @@ public partial class GameController : MonoBehaviour
                 // has five enemies, here at 5000.
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3800, player_target);
@@ -859,7 +859,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5000, player_target);
@@ -867,7 +867,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2300, player_target);
@@ -901,7 +901,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4500, player_target);
@@ -909,7 +909,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5700, player_target);
@@ -917,7 +917,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2800, player_target);
@@ -950,7 +950,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5200, player_target);
@@ -958,7 +958,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6500, player_target);
@@ -966,7 +966,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3200, player_target);
@@ -998,7 +998,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6000, player_target);
@@ -1006,7 +1006,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 8; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7500, player_target);
@@ -1014,7 +1014,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3700, player_target);
@@ -1047,7 +1047,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 9; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7000, player_target);
@@ -1055,7 +1055,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 9; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8800, player_target);
@@ -1063,7 +1063,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4500, player_target);
@@ -1104,7 +1104,7 @@ public partial class GameController : MonoBehaviour
                 // covers indices 12 to 17.
                 for (int i = 0; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7000, player_target);
@@ -1112,7 +1112,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8800, player_target);
@@ -1120,7 +1120,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4500, player_target);
@@ -1156,7 +1156,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8000, player_target);
@@ -1164,7 +1164,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10000, player_target);
@@ -1172,7 +1172,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4700, player_target);
@@ -1204,7 +1204,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9000, player_target);
@@ -1212,7 +1212,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11500, player_target);
@@ -1220,7 +1220,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(5200, player_target);
@@ -1252,7 +1252,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10000, player_target);
@@ -1260,7 +1260,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(12000, player_target);
@@ -1268,7 +1268,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(6100, player_target);
@@ -1302,7 +1302,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11000, player_target);
@@ -1310,7 +1310,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 8; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(14000, player_target);
@@ -1320,7 +1320,7 @@ public partial class GameController : MonoBehaviour
                 // 3, or index 2 falls outside the ranged arrays and the loop throws.
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7000, player_target);
@@ -1330,7 +1330,7 @@ public partial class GameController : MonoBehaviour
                 // and the sorting numbers keep rising across both ranged loops.
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7000, player_target);
@@ -1367,7 +1367,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-3";
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(12000, player_target);
@@ -1375,7 +1375,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000, player_target);
@@ -1386,7 +1386,7 @@ public partial class GameController : MonoBehaviour
                 // bound.
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(8000, player_target);
@@ -1394,7 +1394,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(8000, player_target);
@@ -1429,7 +1429,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 9; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(13000, player_target);
@@ -1437,7 +1437,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 9; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(16000, player_target);
@@ -1445,7 +1445,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000, player_target);
@@ -1453,7 +1453,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000, player_target);
@@ -1486,7 +1486,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 9; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(14000, player_target);
@@ -1494,7 +1494,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 9; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1502,7 +1502,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9700, player_target);
@@ -1510,7 +1510,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9700, player_target);
@@ -1542,7 +1542,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 9; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000, player_target);
@@ -1550,7 +1550,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 9; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(18000, player_target);
@@ -1558,7 +1558,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10500, player_target);
@@ -1566,7 +1566,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10500, player_target);
@@ -1601,7 +1601,7 @@ public partial class GameController : MonoBehaviour
                 // numbered case except case 46, which uses 8.
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1609,7 +1609,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000, player_target);
@@ -1617,7 +1617,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000, player_target);
@@ -1625,7 +1625,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000, player_target);
@@ -1662,7 +1662,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1670,7 +1670,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000, player_target);
@@ -1680,7 +1680,7 @@ public partial class GameController : MonoBehaviour
                 // needs at least four ranged slots.
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000, player_target);
@@ -1688,7 +1688,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(11000, player_target);
@@ -1723,7 +1723,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1731,7 +1731,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(20000, player_target);
@@ -1741,7 +1741,7 @@ public partial class GameController : MonoBehaviour
                 // and 1 and the second fills 2 to 4, both with 12000.
                 for (int i = 0; i < 2; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(12000, player_target);
@@ -1749,7 +1749,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 2; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(12000, player_target);
@@ -1781,7 +1781,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000, player_target);
@@ -1789,7 +1789,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(22000, player_target);
@@ -1797,7 +1797,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(13000, player_target);
@@ -1805,7 +1805,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(13000, player_target);
@@ -1837,7 +1837,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(21000, player_target);
@@ -1845,7 +1845,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(25000, player_target);
@@ -1853,7 +1853,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(15000, player_target);
@@ -1861,7 +1861,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(15000, player_target);
@@ -1894,7 +1894,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -1902,7 +1902,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(27000, player_target);
@@ -1910,7 +1910,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1918,7 +1918,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(17000, player_target);
@@ -1955,7 +1955,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(25000, player_target);
@@ -1963,7 +1963,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(30000, player_target);
@@ -1971,7 +1971,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(18000, player_target);
@@ -1979,7 +1979,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(18000, player_target);
@@ -2012,7 +2012,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(27000, player_target);
@@ -2020,7 +2020,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(32000, player_target);
@@ -2028,7 +2028,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(20000, player_target);
@@ -2036,7 +2036,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(20000, player_target);
@@ -2068,7 +2068,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(29000, player_target);
@@ -2076,7 +2076,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(35000, player_target);
@@ -2084,7 +2084,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(21000, player_target);
@@ -2092,7 +2092,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(21000, player_target);
@@ -2125,7 +2125,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(31000, player_target);
@@ -2133,7 +2133,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(37000, player_target);
@@ -2141,7 +2141,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(22000, player_target);
@@ -2149,7 +2149,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(22000, player_target);
@@ -2182,7 +2182,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000, player_target);
@@ -2190,7 +2190,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -2198,7 +2198,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2206,7 +2206,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2244,7 +2244,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-4";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000, player_target);
@@ -2252,7 +2252,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -2260,7 +2260,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2268,7 +2268,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2305,7 +2305,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(33000, player_target);
@@ -2313,7 +2313,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -2321,7 +2321,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 2; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2329,7 +2329,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 2; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(23000, player_target);
@@ -2362,7 +2362,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(35000, player_target);
@@ -2370,7 +2370,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(44000, player_target);
@@ -2378,7 +2378,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 2; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(25000, player_target);
@@ -2386,7 +2386,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 2; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(25000, player_target);
@@ -2419,7 +2419,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(37000, player_target);
@@ -2427,7 +2427,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000, player_target);
@@ -2435,7 +2435,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000, player_target);
@@ -2443,7 +2443,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000, player_target);
@@ -2477,7 +2477,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -2487,7 +2487,7 @@ public partial class GameController : MonoBehaviour
                 // slots and needs at least 15 melee slots to exist; the count here is 18.
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000, player_target);
@@ -2497,7 +2497,7 @@ public partial class GameController : MonoBehaviour
                 // and 17; a count of exactly 15 would leave this tier empty.
                 for (int i = 15; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -2505,7 +2505,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(30000, player_target);
@@ -2515,7 +2515,7 @@ public partial class GameController : MonoBehaviour
                 // 2, so here the ranged enemies spawned later get the smaller value.
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(27000, player_target);
@@ -2557,7 +2557,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(42000, player_target);
@@ -2565,7 +2565,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(48000, player_target);
@@ -2573,7 +2573,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(52000, player_target);
@@ -2581,7 +2581,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(31000, player_target);
@@ -2589,7 +2589,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(30000, player_target);
@@ -2625,7 +2625,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(44000, player_target);
@@ -2635,7 +2635,7 @@ public partial class GameController : MonoBehaviour
                 // 14); the count must be at least 15 for them to fit.
                 for (int i = 8; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -2643,7 +2643,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000, player_target);
@@ -2651,7 +2651,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(33000, player_target);
@@ -2659,7 +2659,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(33000, player_target);
@@ -2692,7 +2692,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(46000, player_target);
@@ -2702,7 +2702,7 @@ public partial class GameController : MonoBehaviour
                 // four enemies and the top tier covers indices 14 to 17.
                 for (int i = 10; i < 14; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(52000, player_target);
@@ -2710,7 +2710,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 14; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(57000, player_target);
@@ -2718,7 +2718,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(35000, player_target);
@@ -2726,7 +2726,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(35000, player_target);
@@ -2759,7 +2759,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(48000, player_target);
@@ -2767,7 +2767,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(54000, player_target);
@@ -2775,7 +2775,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000, player_target);
@@ -2783,7 +2783,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(37000, player_target);
@@ -2791,7 +2791,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(37000, player_target);
@@ -2824,7 +2824,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -2832,7 +2832,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000, player_target);
@@ -2840,7 +2840,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000, player_target);
@@ -2848,7 +2848,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000, player_target);
@@ -2856,7 +2856,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000, player_target);
@@ -2896,7 +2896,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -2907,7 +2907,7 @@ public partial class GameController : MonoBehaviour
                 // rest, indices 20 to 24.
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(55000, player_target);
@@ -2915,7 +2915,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000, player_target);
@@ -2923,7 +2923,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000, player_target);
@@ -2934,7 +2934,7 @@ public partial class GameController : MonoBehaviour
                 // past the arrays and throw, and a larger one leaves the extra slots unfilled.
                 for (int i = 5; i < 10; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(38000, player_target);
@@ -2973,7 +2973,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(52000, player_target);
@@ -2981,7 +2981,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(57000, player_target);
@@ -2989,7 +2989,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(62000, player_target);
@@ -2997,7 +2997,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -3005,7 +3005,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(40000, player_target);
@@ -3037,7 +3037,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(54000, player_target);
@@ -3045,7 +3045,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000, player_target);
@@ -3053,7 +3053,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(64000, player_target);
@@ -3061,7 +3061,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(42000, player_target);
@@ -3069,7 +3069,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(42000, player_target);
@@ -3101,7 +3101,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(56000, player_target);
@@ -3109,7 +3109,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(62000, player_target);
@@ -3117,7 +3117,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(67000, player_target);
@@ -3125,7 +3125,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(45000, player_target);
@@ -3133,7 +3133,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(45000, player_target);
@@ -3167,7 +3167,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(58000, player_target);
@@ -3175,7 +3175,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(64000, player_target);
@@ -3183,7 +3183,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(70000, player_target);
@@ -3191,7 +3191,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(47000, player_target);
@@ -3199,7 +3199,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(47000, player_target);
@@ -3239,7 +3239,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(60000, player_target);
@@ -3247,7 +3247,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(66000, player_target);
@@ -3258,7 +3258,7 @@ public partial class GameController : MonoBehaviour
                 // slots past index 24 empty.
                 for (int i = 20; i < 25; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(72000, player_target);
@@ -3266,7 +3266,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -3274,7 +3274,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(50000, player_target);
@@ -3307,7 +3307,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(62000, player_target);
@@ -3315,7 +3315,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(68000, player_target);
@@ -3323,7 +3323,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(75000, player_target);
@@ -3331,7 +3331,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(52000, player_target);
@@ -3339,7 +3339,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(52000, player_target);
@@ -3371,7 +3371,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(65000, player_target);
@@ -3379,7 +3379,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(70000, player_target);
@@ -3387,7 +3387,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(77000, player_target);
@@ -3395,7 +3395,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(54000, player_target);
@@ -3403,7 +3403,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(54000, player_target);
@@ -3435,7 +3435,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(67000, player_target);
@@ -3443,7 +3443,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(72000, player_target);
@@ -3451,7 +3451,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(80000, player_target);
@@ -3459,7 +3459,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(56000, player_target);
@@ -3467,7 +3467,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(56000, player_target);
@@ -3499,7 +3499,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(70000, player_target);
@@ -3507,7 +3507,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(74000, player_target);
@@ -3515,7 +3515,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(82000, player_target);
@@ -3523,7 +3523,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(58000, player_target);
@@ -3531,7 +3531,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(58000, player_target);
@@ -3571,7 +3571,7 @@ public partial class GameController : MonoBehaviour
                 begin_Stage_Text.text = "Stage 1-5";
                 for (int i = 0; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(70000, player_target);
@@ -3579,7 +3579,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(74000, player_target);
@@ -3589,7 +3589,7 @@ public partial class GameController : MonoBehaviour
                 // to 26; the literal and number_Melee_Enemy_Spawm must be changed together.
                 for (int i = 20; i < 27; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[Random.Range(0, meel_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(82000, player_target);
@@ -3597,7 +3597,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(58000, player_target);
@@ -3605,7 +3605,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(58000, player_target);
@@ -3658,7 +3658,7 @@ public partial class GameController : MonoBehaviour
                 // array that would be index -1 and would throw.
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000, player_target);
@@ -3666,7 +3666,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(550, player_target);
@@ -3674,7 +3674,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Melee_Enemy_Spawm; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(meel_Enemy_Peafabs[meel_Enemy_Peafabs.Length - 1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<Meele_Enemy_Controller>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3000, player_target);
@@ -3684,7 +3684,7 @@ public partial class GameController : MonoBehaviour
                 // runs; the values 380 and 1800 are never passed on while the count stays 0.
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(380, player_target);
@@ -3692,7 +3692,7 @@ public partial class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < number_Gun_Enemy_Spawm; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(gun_Enemy_Peafabs[Random.Range(0, gun_Enemy_Peafabs.Length)], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1800, player_target);
@@ -3715,7 +3715,7 @@ public partial class GameController : MonoBehaviour
                 // 0) with no rotation, so that array needs at least 12 entries. The result
                 // replaces any earlier reference in boss_Object without destroying the object it
                 // pointed to.
-                boss_Object = Instantiate(bossGame_Peafabs[11], new Vector3(0, -1.8f, 0), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[11], new Vector3(0, -1.8f, 0), Quaternion.identity);
                 // Instantiate copies the prefab's active state, so activating the instance here
                 // makes it active even if the prefab was saved inactive.
                 boss_Object.SetActive(true);

@@ -233,7 +233,7 @@ public partial class GameController : MonoBehaviour
         {
             case 1:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[0], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[0], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(8000, player_target);
@@ -241,7 +241,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 2:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[1], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[1], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(15000, player_target);
@@ -249,7 +249,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 3:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[2], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[2], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(30000, player_target);
@@ -257,7 +257,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 4:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[3], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[3], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(50000, player_target);
@@ -265,7 +265,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 5:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[4], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[4], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(80000, player_target);
@@ -273,7 +273,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 6:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[5], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[5], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(120000, player_target);
@@ -281,7 +281,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 7:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[6], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[6], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(180000, player_target);
@@ -289,7 +289,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 8:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[7], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[7], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(250000, player_target);
@@ -297,7 +297,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 9:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[8], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[8], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(320000, player_target);
@@ -305,7 +305,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 10:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[9], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[9], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(400000, player_target);
@@ -313,7 +313,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 11:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[10], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[10], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(520000, player_target);
@@ -321,7 +321,7 @@ public partial class GameController : MonoBehaviour
                 break;
             case 12:
                 boss_Slider_Object.SetActive(true);
-                boss_Object = Instantiate(bossGame_Peafabs[11], new Vector3(0f, -1.8f, 0f), Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[11], new Vector3(0f, -1.8f, 0f), Quaternion.identity);
                 boss_Object.SetActive(true);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(650000, player_target);

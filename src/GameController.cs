@@ -186,13 +186,13 @@ public partial class GameController : MonoBehaviour
 		// Instantiate  Gold_Coin_Peafabs
 		gold_Coin_Object = new GameObject[10];
 		for (short a = 0; a < gold_Coin_Object.Length; a++) {
-			gold_Coin_Object [a] = Instantiate (gold_Coin_Peafabs, Vector3.one * 100f, Quaternion.identity)as GameObject;
+			gold_Coin_Object [a] = Instantiate (gold_Coin_Peafabs, Vector3.one * 100f, Quaternion.identity);
 		}
 		// Instantiate Gem Peafabs
 		gem_Object = new GameObject[5];
 		for(short b = 0; b < gem_Object.Length; b++) {
 
-			gem_Object [b] = Instantiate (gem_Peafabs, Vector3.one * 100f, Quaternion.identity) as GameObject;
+			gem_Object [b] = Instantiate (gem_Peafabs, Vector3.one * 100f, Quaternion.identity);
 		}
 		// Total Enemy Killed Player Dead
 		monter_Killed = PlayerPrefs.GetInt ("MONTER_KILLED");
@@ -201,10 +201,10 @@ public partial class GameController : MonoBehaviour
 		character_Selected = PlayerPrefs.GetInt ("CHARACTER_SELECTED");
 		switch (character_Selected) {
 		case 1:
-			player_target = Instantiate (naruto_Object, new Vector3 (0, -2.2f, 0), Quaternion.identity) as GameObject;
+			player_target = Instantiate (naruto_Object, new Vector3 (0, -2.2f, 0), Quaternion.identity);
 			break;
 		case 2:
-			player_target = Instantiate (sasuke_Object, new Vector3 (0, -2.2f, 0), Quaternion.identity) as GameObject;
+			player_target = Instantiate (sasuke_Object, new Vector3 (0, -2.2f, 0), Quaternion.identity);
 			break;
 		}
 		player_Con = player_target.GetComponent<PlayerController> ();

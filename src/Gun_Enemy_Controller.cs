@@ -112,7 +112,7 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 		//end random distance enemy attack
 
 		//spawn bullet enemy
-		arrow_Enemy_Object = Instantiate (arrow_Enemy_Peafabs, new Vector3 (100f, 100f, 0f), Quaternion.identity) as GameObject;
+		arrow_Enemy_Object = Instantiate (arrow_Enemy_Peafabs, new Vector3 (100f, 100f, 0f), Quaternion.identity);
 		bullet_Enemy_Con = arrow_Enemy_Object.GetComponent<Suriken_Controller> ();
 
 
@@ -129,7 +129,7 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 		//lấy sprite
 		hp_Ui_Perfabs = Resources.Load ("Ui_Hp") as GameObject;
 		for (int a = 0; a < hp_Ui_Object.Length; a++) {
-			hp_Ui_Object[a] = Instantiate (hp_Ui_Perfabs, new Vector3 (100f, 100f, 0f), Quaternion.identity) as GameObject;
+			hp_Ui_Object[a] = Instantiate (hp_Ui_Perfabs, new Vector3 (100f, 100f, 0f), Quaternion.identity);
 			hp_Ui_Controll [a] = hp_Ui_Object [a].GetComponent<Ui_Hp_Controller> ();
 		}
 	}
@@ -803,12 +803,12 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 	public void Add_Fore_Fall_Enemy(){
 		if (transform.position.x < player_Object.transform.position.x) {
 			transform.localScale = new Vector3 (1f, 1f, 1f);
-			rb.velocity = Vector3.left * (float)Random.Range (10, 15);
+			rb.velocity = Vector3.left * Random.Range (10, 15);
 		}
 
 		if (transform.position.x >= player_Object.transform.position.x) {
 			transform.localScale = new Vector3 (-1f, 1f, 1f);
-			rb.velocity = Vector3.right * (float)Random.Range (10, 15);
+			rb.velocity = Vector3.right * Random.Range (10, 15);
 		}
 	}
 	//end action skill fall
@@ -853,9 +853,9 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 
 			//set lực đẩy
 			if(player_Object.transform.position.x < transform.position.x){
-				rb.velocity = Vector3.right * (float)Random.Range(12, 16);;
+				rb.velocity = Vector3.right * Random.Range(12, 16);
 			}else{
-				rb.velocity = Vector3.left * (float)Random.Range(12, 16);
+				rb.velocity = Vector3.left * Random.Range(12, 16);
 			}
 
 			ani.SetTrigger ("E_Death_1");

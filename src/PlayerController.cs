@@ -347,17 +347,17 @@ public class PlayerController : MonoBehaviour
                 bullet_Con_2 = new Pet_Bullet[2];
                 for (int i = 0; i < bullets_1.Length; i++)
                 {
-                    bullets_1[i] = Instantiate(bullets_Peafabs_1, Vector3.one * 100, Quaternion.identity) as GameObject;
+                    bullets_1[i] = Instantiate(bullets_Peafabs_1, Vector3.one * 100, Quaternion.identity);
                     bullet_Con_1[i] = bullets_1[i].GetComponent<Pet_Bullet>();
                 }
                 for (int j = 0; j < bullets_2.Length; j++)
                 {
-                    bullets_2[j] = Instantiate(bullets_Peafabs_2, Vector3.one * 100, Quaternion.identity) as GameObject;
+                    bullets_2[j] = Instantiate(bullets_Peafabs_2, Vector3.one * 100, Quaternion.identity);
                     bullet_Con_2[j] = bullets_2[j].GetComponent<Pet_Bullet>();
                 }
                 if (player_Book_Selected == 1)
                 {
-                    rasengan_3 = Instantiate(rasengan_Peafabs_3, Vector3.one * 100, Quaternion.identity) as GameObject;
+                    rasengan_3 = Instantiate(rasengan_Peafabs_3, Vector3.one * 100, Quaternion.identity);
                     rasengan_Con_2 = rasengan_3.GetComponent<Pet_Bullet>();
                 }
                 break;
@@ -369,12 +369,12 @@ public class PlayerController : MonoBehaviour
                 bullet_Con_2 = new Pet_Bullet[3];
                 for (int i = 0; i < bullets_1.Length; i++)
                 {
-                    bullets_1[i] = Instantiate(bullets_Peafabs_1, Vector3.one * 100, Quaternion.identity) as GameObject;
+                    bullets_1[i] = Instantiate(bullets_Peafabs_1, Vector3.one * 100, Quaternion.identity);
                     bullet_Con_1[i] = bullets_1[i].GetComponent<Pet_Bullet>();
                 }
                 for (int j = 0; j < bullets_2.Length; j++)
                 {
-                    bullets_2[j] = Instantiate(bullets_Peafabs_2, Vector3.one * 100, Quaternion.identity) as GameObject;
+                    bullets_2[j] = Instantiate(bullets_Peafabs_2, Vector3.one * 100, Quaternion.identity);
                     bullet_Con_2[j] = bullets_2[j].GetComponent<Pet_Bullet>();
                 }
                 break;

@@ -199,7 +199,7 @@ public class Upgrades_Shop : MonoBehaviour
     {
         helmet_Text[0].text = "Lv." + helmet_Level;
         helmet_Text[1].text = "Dmg: +" + ((helmet_Level * 20) + 30);
-        helmet_Text[2].text = "+" + ((float)helmet_Level * 0.5f) + "% Dmg";
+        helmet_Text[2].text = "+" + (helmet_Level * 0.5f) + "% Dmg";
         need_Gold_Update[0] = ((helmet_Level * 50) + 100);
         helmet_Text[3].text = "" + need_Gold_Update[0];
         if (helmet_Level >= 100)
@@ -225,7 +225,7 @@ public class Upgrades_Shop : MonoBehaviour
     {
         armor_Text[0].text = "Lv." + armor_Level;
         armor_Text[1].text = "Def: +" + ((armor_Level * 10) + 20);
-        armor_Text[2].text = "+" + ((float)armor_Level * 0.5f) + "% Def";
+        armor_Text[2].text = "+" + (armor_Level * 0.5f) + "% Def";
         need_Gold_Update[1] = ((armor_Level * 50) + 100);
         armor_Text[3].text = "" + need_Gold_Update[1];
         if (armor_Level >= 100)
@@ -250,7 +250,7 @@ public class Upgrades_Shop : MonoBehaviour
     {
         ring_Text[0].text = "Lv." + ring_Level;
         ring_Text[1].text = "Hp: +" + ((ring_Level * 30) + 70);
-        ring_Text[2].text = "+" + ((float)ring_Level * 0.5f) + "% Hp";
+        ring_Text[2].text = "+" + (ring_Level * 0.5f) + "% Hp";
         need_Gold_Update[2] = ((ring_Level * 50) + 100);
         ring_Text[3].text = "" + need_Gold_Update[2];
         if (ring_Level >= 100)
@@ -275,7 +275,7 @@ public class Upgrades_Shop : MonoBehaviour
     {
         neck_Text[0].text = "Lv." + neck_Level;
         neck_Text[1].text = "Dmg: +" + ((neck_Level * 5) + 15);
-        neck_Text[2].text = "+" + ((float)neck_Level * 0.5f) + "% Crit";
+        neck_Text[2].text = "+" + (neck_Level * 0.5f) + "% Crit";
         need_Gold_Update[3] = ((neck_Level * 50) + 100);
         neck_Text[3].text = "" + need_Gold_Update[3];
         if (neck_Level >= 100)

@@ -47,14 +47,8 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public bool isPlaying;
-        // How many times Play was called.
-        public int Plays;
 
-        public void Play()
-        {
-            isPlaying = true;
-            Plays++;
-        }
+        public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
     }
